@@ -7,11 +7,16 @@ namespace SocketService
     {
         static void Main(string[] args)
         {
-            Service service = new Service();
-            service.Start();
+            if (args.Length > 0 && args[0] == "json")
+                new SocketServer().Start();
+            else
+            {
+                Service service = new Service();
+                service.Start();
+            }
 
-            // Keeps the process alive; Service.Start blocks in its accept loop, so this line is
-            // reached only if Start throws.
+            // Keeps the process alive until Enter: SocketServer.Start returns at once, while
+            // Service.Start blocks in its accept loop and so never reaches this line.
             Console.ReadLine();
         }
     }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.Net;
 using System.Net.Sockets;
 
@@ -15,7 +16,7 @@ namespace SocketService
         public void Start()
         {
             //1、创建服务器IP地址
-            IPAddress ipAddress = IPAddress.Parse("192.168.65.35");
+            IPAddress ipAddress = IPAddress.Parse(ConfigurationManager.AppSettings["ServerIP"]);
             // 2、创建监听的端口号
             int port = 12345;
             // 开启TCP服务器端监听端口

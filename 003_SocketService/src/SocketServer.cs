@@ -37,17 +37,16 @@ namespace SocketService
             }
 
             listenSocket.Listen(100);
-            accept_async();
-            // The handler is created after the first accept is posted, so a very early receive
-            // could see it still null.
             handler = new RequestHandler();
+            accept_async();
         }
 
         private void accept_async()
         {
             SocketAsyncEventArgs arg = new SocketAsyncEventArgs();
             arg.Completed += accept_Completed;
-            listenSocket.AcceptAsync(arg);
+            if (!listenSocket.AcceptAsync(arg))
+                accept_Completed(listenSocket, arg);
         }
 
         void accept_Completed(object sender, SocketAsyncEventArgs e)
@@ -64,7 +63,8 @@ namespace SocketService
 
             byte[] buffer = new byte[1024];
             e.SetBuffer(buffer, 0, buffer.Length);
-            acceptSocket.ReceiveAsync(e);
+            if (!acceptSocket.ReceiveAsync(e))
+                receive_Completed(acceptSocket, e);
         }
 
         void receive_Completed(object sender, SocketAsyncEventArgs e)
@@ -98,7 +98,8 @@ namespace SocketService
                 receiveSocket.Send(sendData);
             }
             // Reposting on the same args keeps one pending receive per connection.
-            receiveSocket.ReceiveAsync(e);
+            if (!receiveSocket.ReceiveAsync(e))
+                receive_Completed(receiveSocket, e);
         }
     }
 }
