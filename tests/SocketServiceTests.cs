@@ -94,13 +94,15 @@ namespace Tests
             Process process = StartProgram("");
             try
             {
+                // A client that closes without sending anything ends only its own connection.
+                using (Connect()) { }
                 foreach (byte marker in new[] { (byte)'{', (byte)'x', (byte)'{' })
                 {
                     List<PBPerson> reply = ExchangeProtobuf(marker);
                     Assert.Equal(new[] { "demo_user", "demo_user" }, reply.Select(p => p.userName));
                     Assert.Equal(new[] { "secret1", "secret2" }, reply.Select(p => p.pwd));
                     if (marker != '{')
-                        Assert.True(WaitForOutput("OOPS"), "no OOPS line");
+                        Assert.True(WaitForOutput("OOPS! Something went wrong"), "no OOPS line");
                 }
                 Assert.False(process.HasExited);
             }
@@ -116,6 +118,29 @@ namespace Tests
             return string.Format("[length={0}]{1}", json.Length, json);
         }
 
+        /// <summary>
+        /// Reads framed replies from the stream until the list holds the given count.
+        /// </summary>
+        private static Func<int, List<string>> Reader(NetworkStream stream)
+        {
+            var handler = new RequestHandler();
+            Decoder decoder = Encoding.UTF8.GetDecoder();
+            var replies = new List<string>();
+            byte[] buffer = new byte[1024];
+            return count =>
+            {
+                while (replies.Count < count)
+                {
+                    int read = stream.Read(buffer, 0, buffer.Length);
+                    Assert.NotEqual(0, read);
+                    char[] chars = new char[decoder.GetCharCount(buffer, 0, read)];
+                    decoder.GetChars(buffer, 0, read, chars, 0);
+                    replies.AddRange(handler.GetActualString(new string(chars)));
+                }
+                return replies;
+            };
+        }
+
         [Fact]
         public void SocketServerAnswersEachFrameAcrossWrites()
         {
@@ -123,33 +148,33 @@ namespace Tests
             try
             {
                 using (TcpClient client = Connect())
+                using (TcpClient other = Connect())
                 {
                     NetworkStream stream = client.GetStream();
-                    var handler = new RequestHandler();
-                    var replies = new List<string>();
-                    byte[] buffer = new byte[1024];
-                    Action<int> readUntil = count =>
-                    {
-                        while (replies.Count < count)
-                        {
-                            int read = stream.Read(buffer, 0, buffer.Length);
-                            Assert.NotEqual(0, read);
-                            replies.AddRange(handler.GetActualString(Encoding.UTF8.GetString(buffer, 0, read)));
-                        }
-                    };
+                    Func<int, List<string>> readUntil = Reader(stream);
 
                     stream.Write(Encoding.UTF8.GetBytes(Frame("alice") + Frame("bob", "carol")));
                     readUntil(2);
-                    string third = Frame("dave");
-                    stream.Write(Encoding.UTF8.GetBytes(third.Substring(0, 20)));
+                    // The third frame arrives in two writes cut inside the two bytes of 'ë'.
+                    byte[] third = Encoding.UTF8.GetBytes(Frame("zoë"));
+                    int cut = Array.FindIndex(third, b => b >= 0x80) + 1;
+                    stream.Write(third, 0, cut);
                     Thread.Sleep(200);
-                    stream.Write(Encoding.UTF8.GetBytes(third.Substring(20)));
-                    readUntil(3);
+
+                    // Between the two parts, another client's null and invalid frames are
+                    // skipped and its valid frame is answered on its own.
+                    NetworkStream otherStream = other.GetStream();
+                    otherStream.Write(Encoding.UTF8.GetBytes("[length=4]null[length=1]{" + Frame("erin")));
+                    List<Person> otherReply = JsonConvert.DeserializeObject<List<Person>>(Reader(otherStream)(1).Single());
+                    Assert.Equal("erin-pwd", otherReply.Single().pwd);
+
+                    stream.Write(third, cut, third.Length - cut);
+                    List<string> replies = readUntil(3);
 
                     var lists = replies.Select(JsonConvert.DeserializeObject<List<Person>>).ToList();
                     Assert.Equal(new[] { 1, 2, 1 }, lists.Select(list => list.Count));
                     Assert.All(lists.SelectMany(list => list), p => Assert.Equal("demo_user", p.userName));
-                    Assert.Equal(new[] { "alice-pwd", "bob-pwd", "carol-pwd", "dave-pwd" },
+                    Assert.Equal(new[] { "alice-pwd", "bob-pwd", "carol-pwd", "zoë-pwd" },
                         lists.SelectMany(list => list).Select(p => p.pwd));
                 }
             }

@@ -78,6 +78,12 @@ namespace SocketService
                     }
                 }
             }
+            catch (Exception ex)
+            {
+                // A client that sends nothing, malformed data or drops mid-exchange ends only its
+                // own connection; the accept loop goes on with the next client.
+                Console.WriteLine("SERVER: OOPS! " + ex.Message);
+            }
             finally
             {
 

@@ -11,7 +11,6 @@ namespace SocketService
 
     public class SocketServer
     {
-        private Entitly.RequestHandler handler;
         private Socket listenSocket;
         public void Start() {
             //1、填写服务器远程地址
@@ -37,7 +36,6 @@ namespace SocketService
             }
 
             listenSocket.Listen(100);
-            handler = new RequestHandler();
             accept_async();
         }
 
@@ -60,6 +58,9 @@ namespace SocketService
             // logic from running on receive completions.
             e.Completed -= accept_Completed;
             e.Completed += receive_Completed;
+            // Each connection keeps its own frame buffer and UTF-8 decoder, so a partial frame or
+            // character from one receive is joined only to the same client's next receive.
+            e.UserToken = (new RequestHandler(), Encoding.UTF8.GetDecoder());
 
             byte[] buffer = new byte[1024];
             e.SetBuffer(buffer, 0, buffer.Length);
@@ -78,24 +79,36 @@ namespace SocketService
                 e.Dispose();
                 return;
             }
-            string text = Encoding.UTF8.GetString(e.Buffer, e.Offset, e.BytesTransferred);
+            var (handler, decoder) = ((RequestHandler, Decoder))e.UserToken;
+            char[] chars = new char[decoder.GetCharCount(e.Buffer, e.Offset, e.BytesTransferred)];
+            decoder.GetChars(e.Buffer, e.Offset, e.BytesTransferred, chars, 0);
+            string text = new string(chars);
 
             // One receive may hold several or partial messages; the handler splits text into
             // complete JSON strings.
             string[] array = handler.GetActualString(text);//tcp服务端处理粘包拆包问题
             foreach (string str in array)
             {
-                List<Entitly.Person> personList = JsonConvert.DeserializeObject<List<Entitly.Person>>(str);
-                foreach (var item in personList)
+                // Invalid or null JSON in one frame is reported and skipped; the connection and
+                // the server go on.
+                try
                 {
-                    item.userName = "demo_user";
+                    List<Entitly.Person> personList = JsonConvert.DeserializeObject<List<Entitly.Person>>(str);
+                    foreach (var item in personList)
+                    {
+                        item.userName = "demo_user";
+                    }
+                    string jsonResponse = JsonConvert.SerializeObject(personList);
+                    // The length counts UTF-16 chars, not UTF-8 bytes, so it matches byte count only
+                    // for ASCII text.
+                    jsonResponse = string.Format("[length={0}]{1}", jsonResponse.Length, jsonResponse); //每次都回发一个长度，客户端据此来拆解一次获得多个数据包
+                    byte[] sendData = Encoding.UTF8.GetBytes(jsonResponse);
+                    receiveSocket.Send(sendData);
                 }
-                string jsonResponse = JsonConvert.SerializeObject(personList);
-                // The length counts UTF-16 chars, not UTF-8 bytes, so it matches byte count only
-                // for ASCII text.
-                jsonResponse = string.Format("[length={0}]{1}", jsonResponse.Length, jsonResponse); //每次都回发一个长度，客户端据此来拆解一次获得多个数据包
-                byte[] sendData = Encoding.UTF8.GetBytes(jsonResponse);
-                receiveSocket.Send(sendData);
+                catch (Exception ex)
+                {
+                    Console.WriteLine("SERVER: OOPS! " + ex.Message);
+                }
             }
             // Reposting on the same args keeps one pending receive per connection.
             if (!receiveSocket.ReceiveAsync(e))
