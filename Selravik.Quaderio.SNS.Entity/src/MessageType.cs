@@ -3,8 +3,7 @@ namespace Selravik.Quaderio.SNS.Entity
     using System;
 
     /// <summary>
-    /// There is a gap between 2 and 11. 0x19 is 25 and 0x1a is 26, which continue after 24. Values
-    /// are persisted, so never renumber them.
+    /// There is a gap between 2 and 11. Values are persisted, so never renumber them.
     /// </summary>
     public enum MessageType
     {
@@ -25,7 +24,7 @@ namespace Selravik.Quaderio.SNS.Entity
         SomeeBodyOutGroup = 22, 
         InviteGroupMember = 23, 
         ApplyGroupMember = 24, 
-        InviteUserReg = 0x19, 
-        ReceiveUserInvite = 0x1a
+        InviteUserReg = 25, 
+        ReceiveUserInvite = 26
     }
 }

@@ -6,8 +6,8 @@ namespace Selravik.Quaderio.SNS.Entity
     /// </summary>
     public enum MonthConsume
     {
-        MonthVoteJuniorQDB = 0x7d0,
-        MonthVoteSeniorQDB = 0x5dc,
+        MonthVoteJuniorQDB = 2000,
+        MonthVoteSeniorQDB = 1500,
         MonthVoteLastMonthMinQDB = 300
     }
 }
