@@ -13,9 +13,9 @@ namespace Selravik.Quaderio.SNS.Entity
 
         public string ActivationCode { get; set; }
 
-        public System.DateTime ActivationTime { get; set; }
+        public DateTime ActivationTime { get; set; }
 
-        public System.DateTime GetCodeTime { get; set; }
+        public DateTime GetCodeTime { get; set; }
 
         public int Status { get; set; }
 

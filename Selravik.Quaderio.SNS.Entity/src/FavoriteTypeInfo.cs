@@ -24,7 +24,7 @@ namespace Selravik.Quaderio.SNS.Entity
 
         public long FavoriteTypeId { get; set; }
 
-        public System.DateTime CreateTime { get; set; }
+        public DateTime CreateTime { get; set; }
 
         public string Name { get; set; }
 

@@ -19,7 +19,7 @@ namespace Selravik.Quaderio.SNS.Entity
 
         public string Content { get; set; }
 
-        public System.DateTime CreateTime { get; set; }
+        public DateTime CreateTime { get; set; }
 
         public long FeedbackId { get; set; }
 

@@ -17,7 +17,7 @@ namespace Selravik.Quaderio.SNS.Entity
             this.GiftId = giftId;
         }
 
-        public System.DateTime CreateTime { get; set; }
+        public DateTime CreateTime { get; set; }
 
         public long GiftId { get; set; }
 

@@ -19,7 +19,7 @@ namespace Selravik.Quaderio.SNS.Entity
         /// </summary>
         public GroupUserInfo Creator { get; set; }
 
-        public System.DateTime CreateTime { get; set; }
+        public DateTime CreateTime { get; set; }
 
         public int GroupAllClick { get; set; }
 
@@ -83,6 +83,6 @@ namespace Selravik.Quaderio.SNS.Entity
 
         public GroupTypeInfo Type { get; set; }
 
-        public System.DateTime UpdateTime { get; set; }
+        public DateTime UpdateTime { get; set; }
     }
 }

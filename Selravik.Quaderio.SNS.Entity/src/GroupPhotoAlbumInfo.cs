@@ -11,7 +11,7 @@ namespace Selravik.Quaderio.SNS.Entity
 
         public long Cover { get; set; }
 
-        public System.DateTime CreateTime { get; set; }
+        public DateTime CreateTime { get; set; }
 
         public string Desc { get; set; }
 

@@ -4,7 +4,7 @@ namespace Selravik.Quaderio.SNS.Entity
 
     public class GroupUserInfo
     {
-        public System.DateTime CreateTime { get; set; }
+        public DateTime CreateTime { get; set; }
 
         public int GroupId { get; set; }
 
@@ -19,7 +19,7 @@ namespace Selravik.Quaderio.SNS.Entity
 
         public string Signature { get; set; }
 
-        public System.DateTime UpdateTime { get; set; }
+        public DateTime UpdateTime { get; set; }
 
         public long UserID { get; set; }
 

@@ -17,7 +17,7 @@ namespace Selravik.Quaderio.SNS.Entity
             this.VoteLogId = voteLogId;
         }
 
-        public System.DateTime CreateTime { get; set; }
+        public DateTime CreateTime { get; set; }
 
         public long HeadImage { get; set; }
 

@@ -27,7 +27,7 @@ namespace Selravik.Quaderio.SNS.Entity
 
         public BoxType Box { get; set; }
 
-        public System.DateTime CreateTime { get; set; }
+        public DateTime CreateTime { get; set; }
 
         public string Content { get; set; }
 
@@ -88,7 +88,7 @@ namespace Selravik.Quaderio.SNS.Entity
             }
         }
 
-        public System.DateTime UpdateTime { get; set; }
+        public DateTime UpdateTime { get; set; }
 
         public long UserId { get; set; }
 

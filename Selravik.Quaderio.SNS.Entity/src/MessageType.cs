@@ -1,7 +1,5 @@
 namespace Selravik.Quaderio.SNS.Entity
 {
-    using System;
-
     /// <summary>
     /// There is a gap between 2 and 11. Values are persisted, so never renumber them.
     /// </summary>

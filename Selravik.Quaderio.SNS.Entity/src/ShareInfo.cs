@@ -11,7 +11,7 @@ namespace Selravik.Quaderio.SNS.Entity
         {
         }
 
-        public System.DateTime Addtime { get; set; }
+        public DateTime Addtime { get; set; }
 
         public long ObjectId { get; set; }
 
