@@ -1,4 +1,3 @@
-using SocketService;
 using System;
 
 namespace SocketService

@@ -7,7 +7,6 @@ using System.Net.Sockets;
 namespace SocketService
 {
     using Entitly;
-    using Newtonsoft.Json;
     using ProtoBuf;
 
     public class Service
@@ -83,10 +82,6 @@ namespace SocketService
                 // A client that sends nothing, malformed data or drops mid-exchange ends only its
                 // own connection; the accept loop goes on with the next client.
                 Console.WriteLine("SERVER: OOPS! " + ex.Message);
-            }
-            finally
-            {
-
             }
         }
     }

@@ -93,7 +93,7 @@ namespace SocketService
                 // the server go on.
                 try
                 {
-                    List<Entitly.Person> personList = JsonConvert.DeserializeObject<List<Entitly.Person>>(str);
+                    List<Person> personList = JsonConvert.DeserializeObject<List<Person>>(str);
                     foreach (var item in personList)
                     {
                         item.userName = "demo_user";
